@@ -12,7 +12,7 @@ namespace TriABulles
         static void Main(string[] args)
         {
             // Declaration des variables
-            int j, i;
+            int i;
             int nbEchange = 0, tempo;
 
             // initialisation et generatoin du tableau de nombre
